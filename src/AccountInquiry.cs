@@ -42,8 +42,7 @@ namespace PrepayInquiry
 			try
 			{
 				// An empty string means no value for any link, data item or instance.
-				string strRetVal = "";
-				return strRetVal;
+				return "";
 			}
 			catch( System.Exception x )
 			{
@@ -515,9 +514,8 @@ namespace PrepayInquiry
 			try
 			{
 				
-				string strRetVal = "";
+				return "";
 
-                return strRetVal;
 			}
 			catch( System.Exception x )
 			{
@@ -532,9 +530,8 @@ namespace PrepayInquiry
             try
             {
 
-                string strRetVal = "";
+                return "";
 
-                return strRetVal;
             }
             catch (System.Exception x)
             {
@@ -548,9 +545,8 @@ namespace PrepayInquiry
             try
             {
 
-                string strRetVal = "";
+                return "";
 
-                return strRetVal;
             }
             catch (System.Exception x)
             {

@@ -30,8 +30,7 @@ namespace PrepayInquiry
 			{
 					
 				// Null means this extension supplies no control for sControlID.
-				IControl ILBO_retControl=null;
-				return ILBO_retControl;
+				return null;
 				
 			}
 			catch (Exception ex)
@@ -60,8 +59,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns an empty string for every link, item and instance, never null.
-				string ILBO_retValue=""; 
-				return ILBO_retValue ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -87,8 +85,7 @@ namespace PrepayInquiry
 					
 				// Reports one instance for every link and data item. A caller that iterates over
 				// instances therefore asks GetDataItem for exactly one instance.
-				long ILBO_retValue=1;
-				return ILBO_retValue ;
+				return 1;
 				
 			}
 			catch (Exception ex)
@@ -143,8 +140,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns true for every control and event, with no URL.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -190,8 +186,7 @@ namespace PrepayInquiry
 			{
                    
 				// Returns true so processing continues.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -211,8 +206,7 @@ namespace PrepayInquiry
 			try
 			{
 					
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -232,8 +226,7 @@ namespace PrepayInquiry
 			try
 			{
 					
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -277,9 +270,8 @@ namespace PrepayInquiry
 			{
 				// Returns a boxed true for every context name, including null or unknown names.
 				// GetContextValue_Start and GetContextValue_End return null instead.
-				object objContextValue = true;
+				return true;
 					
-				return objContextValue;
 				
 			}
 			catch (Exception ex)
@@ -374,8 +366,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns an empty display URL for every tab name.
-				string sURL = ""; 
-				return sURL ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -400,9 +391,8 @@ namespace PrepayInquiry
 			{
 					
 				// No global variables are exposed; every name returns null.
-				IGlobalVariable ILBO_retValue = null;
+				return null;
 				
-				return ILBO_retValue ;
 				
 			}
 			catch (Exception ex)
@@ -427,9 +417,8 @@ namespace PrepayInquiry
 			{
 					
 				// A return of true lets construction continue.
-				bool ILBO_retSucess = true;
+				return true;
 
-				return ILBO_retSucess;
 				
 			}
 			catch (Exception ex)
@@ -452,8 +441,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns true so construction continues after the view information is added.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -474,8 +462,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns true so construction continues after the controls are initialised.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -496,8 +483,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns true to complete construction.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -746,8 +732,7 @@ namespace PrepayInquiry
 			{
 				
 				// Returns null for every control ID.
-				IControl ILBO_retControl=null;
-				return ILBO_retControl;
+				return null;
 				
 			}
 			catch (Exception ex)
@@ -800,9 +785,8 @@ namespace PrepayInquiry
                    
 				
 				// The error handler supplies no replacement control.
-				IControl ILBO_retControl= null;
+				return null;
 
-				return ILBO_retControl;
 				
 			}
 			catch (Exception ex)
@@ -831,8 +815,7 @@ namespace PrepayInquiry
 			{
 					        
 				// Returns an empty string, never null.
-				string ILBO_retValue=""; 
-				return ILBO_retValue ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -857,8 +840,7 @@ namespace PrepayInquiry
 			{
 			
 				// Returns an empty string whatever the arguments are.
-				string ILBO_retValue=""; 
-				return ILBO_retValue ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -884,8 +866,7 @@ namespace PrepayInquiry
 			{
                    
 				// Returns an empty string after an error, the same value as on success.
-				string ILBO_retValue=""; 
-				return ILBO_retValue ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -913,8 +894,7 @@ namespace PrepayInquiry
 			{
 					        
 				// Returns one instance for every data item, matching GetDataItemInstances.
-				long ILBO_retValue=1;
-				return ILBO_retValue ;
+				return 1;
 				
 			}
 			catch (Exception ex)
@@ -940,8 +920,7 @@ namespace PrepayInquiry
 
 				// Returns one instance, so callers see a single instance even when the start hook
 				// is bypassed.
-				long ILBO_retValue = 1; 
-				return ILBO_retValue ;
+				return 1;
 				
 			}
 			catch (Exception ex)
@@ -967,8 +946,7 @@ namespace PrepayInquiry
 
 				// Returns 1 from the error handler as well, so the instance count stays the same
 				// after a failure.
-				long ILBO_retValue=1; 
-				return ILBO_retValue ;
+				return 1;
 				
 			}
 			catch (Exception ex)
@@ -1073,9 +1051,8 @@ namespace PrepayInquiry
 			{
 					        
 				// Returns null for every variable name.
-				IGlobalVariable ILBO_retValue = null;
+				return null;
 				
-				return ILBO_retValue ;
 				
 			}
 			catch (Exception ex)
@@ -1109,8 +1086,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1149,8 +1125,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1189,8 +1164,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1230,8 +1204,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1272,8 +1245,7 @@ namespace PrepayInquiry
 			{
 
 				
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1311,8 +1283,7 @@ namespace PrepayInquiry
 				
 				// A return of true leaves error handling to the caller; the incoming exception is
 				// not inspected.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex1)
@@ -1433,8 +1404,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns true so the step continues.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1455,8 +1425,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1480,8 +1449,7 @@ namespace PrepayInquiry
 					
 				
 				// Returns true and ignores the incoming ex.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex1)
@@ -1506,8 +1474,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1528,8 +1495,7 @@ namespace PrepayInquiry
 			try
 			{
 					       
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1550,8 +1516,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1575,8 +1540,7 @@ namespace PrepayInquiry
                     
 				
 				// Returns true and ignores the incoming ex.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex1)
@@ -1601,8 +1565,7 @@ namespace PrepayInquiry
 			try
 			{
 					
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1623,8 +1586,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1645,8 +1607,7 @@ namespace PrepayInquiry
 			try
 			{
 					        
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -1670,8 +1631,7 @@ namespace PrepayInquiry
 					
 				
 				// Returns true and ignores the incoming ex.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex1)
@@ -1698,9 +1658,8 @@ namespace PrepayInquiry
 			{
 					
 				// Returns null for every name, unlike GetContextValue, which returns true.
-				object objContextValue = null;
+				return null;
 					
-				return objContextValue;
 				
 			}
 			catch (Exception ex)
@@ -1723,10 +1682,9 @@ namespace PrepayInquiry
 			{
 					
 				// Returns null whatever sContextName is.
-				object objContextValue = null;
+				return null;
 				
 				
-				return objContextValue;
 				
 			}
 			catch (Exception ex)
@@ -1749,9 +1707,8 @@ namespace PrepayInquiry
 			try
 			{
 					
-				object objContextValue = null;
+				return null;
 					
-				return objContextValue;
 				
 			}
 			catch (Exception ex1)
@@ -1985,8 +1942,7 @@ namespace PrepayInquiry
 			{
 					        
 				// Returns an empty URL for every tab.
-				string sURL = ""; 
-				return sURL ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -2008,8 +1964,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns an empty URL whatever sTabName is.
-				string sURL = ""; 
-				return sURL ;
+				return "";
 				
 			}
 			catch (Exception ex)
@@ -2032,8 +1987,7 @@ namespace PrepayInquiry
 			{
 					
 				// Returns an empty URL after an error as well.
-				string sURL = ""; 
-				return sURL ;
+				return "";
 				
 			}
 			catch (Exception ex1)
@@ -2059,8 +2013,7 @@ namespace PrepayInquiry
 			{
 					        
 				// Returns true so the service call goes ahead.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -2083,8 +2036,7 @@ namespace PrepayInquiry
 					        
 				
 				// Returns true after the service completes.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex)
@@ -2107,8 +2059,7 @@ namespace PrepayInquiry
 			{
 					        
 				// Returns true and does not use the incoming ex.
-				bool ILBO_retSucess = true;
-				return ILBO_retSucess ;
+				return true;
 				
 			}
 			catch (Exception ex1)

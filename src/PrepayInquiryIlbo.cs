@@ -26,11 +26,10 @@ namespace PrepayInquiry
 			try
 			{ 
 				// No control is supplied for any ID, so the runtime gets null back.
-				IControl ctl=null;
+				return null;
 
 
 
-				return ctl;
 
 			}
 			catch (Exception exx) 
@@ -108,9 +107,8 @@ namespace PrepayInquiry
             try
 			{
 				// Null means this hook supplies no global variable for the name.
-				IGlobalVariable GV = null;
+				return null;
 
-				return GV;
 			}
 			catch (Exception exx) 
 			{ 
@@ -273,9 +271,8 @@ namespace PrepayInquiry
 			try
 			{ 
 				// An empty URL is returned for every tab.
-				string sdisplayURL="";
+				return "";
 
-				return sdisplayURL ;
 
 			}
 			catch (Exception exx) 
@@ -311,9 +308,8 @@ namespace PrepayInquiry
 			{
 				// This returns a boxed true for every context name. The GetContextValue_Start,
 				// _End and _ErrHdlr hooks return null instead.
-				object sContextValue = (object)true;
+				return true;
 
-				return sContextValue;
 			}
 			catch (Exception exx) 
 			{
@@ -608,10 +604,9 @@ namespace PrepayInquiry
 			{ 
 
 				// Null means this hook supplies no control for sControlID.
-				IControl ctl = null;
+				return null;
                 
 
-				return ctl;
 
 			}
 			catch (Exception exx) 
@@ -629,12 +624,11 @@ namespace PrepayInquiry
 
 			try
 			{
-				IControl ctl=null;
+				return null;
 
 
 
 
-				return ctl;
 
 			}
 			catch (Exception exx) 
@@ -652,12 +646,11 @@ namespace PrepayInquiry
 
 			try
 			{
-				IControl ctl=null;
+				return null;
 
 
 
 
-				return ctl;
 
 			}
 			catch (Exception ex) 
@@ -863,12 +856,11 @@ namespace PrepayInquiry
             
 			try
 			{
-				IGlobalVariable GV = null;
+				return null;
 
 
 
 
-				return GV;
 			}
 			catch (Exception exx) 
 			{ 
@@ -1397,12 +1389,11 @@ namespace PrepayInquiry
 
 			try
 			{
-				object sContextValue = null;
+				return null;
 
 
 
 
-				return sContextValue;
 			}
 			catch (Exception exx) 
 			{ 
@@ -1420,9 +1411,8 @@ namespace PrepayInquiry
 			try
 			{
 
-				object sContextValue = null;
+				return null;
 
-				return sContextValue;
 			}
 			catch (Exception exx) 
 			{ 
@@ -1443,11 +1433,10 @@ namespace PrepayInquiry
             
 			try
 			{
-				object sContextValue = null;
+				return null;
 		
 	
 
-				return sContextValue;
 			}
 			catch (Exception exx) 
 			{ 
@@ -1647,9 +1636,8 @@ namespace PrepayInquiry
 							
 			try
 			{ 
-				string sdisplayURL="";
+				return "";
 
-				return sdisplayURL ;
 
 			}
 			catch (Exception exx) 
@@ -1667,9 +1655,8 @@ namespace PrepayInquiry
 							
 			try
 			{ 
-				string sdisplayURL="";
+				return "";
 
-				return sdisplayURL ;
 
 			}
 			catch (Exception exx) 
@@ -1687,9 +1674,8 @@ namespace PrepayInquiry
 							
 			try
 			{ 
-				string sdisplayURL="";
+				return "";
 
-				return sdisplayURL ;
 
 			}
 			catch (Exception exx) 

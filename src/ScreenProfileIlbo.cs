@@ -19,8 +19,7 @@ namespace PrepayInquiry
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception excep)
             {
@@ -76,8 +75,7 @@ namespace PrepayInquiry
         {
             try
             {
-                IGlobalVariable obj = null;
-                return obj;
+                return null;
             }
             catch (Exception excep)
             {
@@ -432,8 +430,7 @@ namespace PrepayInquiry
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception excep)
             {
@@ -446,8 +443,7 @@ namespace PrepayInquiry
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception excep)
             {
@@ -460,8 +456,7 @@ namespace PrepayInquiry
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception excep)
             {
@@ -607,8 +602,7 @@ namespace PrepayInquiry
         {
             try
             {
-                IGlobalVariable obj = null;
-                return obj;
+                return null;
             }
             catch (Exception excep)
             {
