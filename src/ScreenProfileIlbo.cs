@@ -520,7 +520,7 @@ namespace PrepayInquiry
         {
             try
             {
-                return 1; ;
+                return 1;
             }
             catch (Exception excep)
             {

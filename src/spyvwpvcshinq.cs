@@ -1478,7 +1478,7 @@ namespace PrepayInquiry
                 // Adds one entry to the user's message list: the error code, the exception text,
                 // and a label naming the hook and its arguments. The trailing "5" is passed
                 // through unchanged.
-                IMsg.AddMessage((string)sErrNumber, (string)sErrMessage, (string)sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
             {
