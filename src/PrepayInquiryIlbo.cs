@@ -1773,7 +1773,7 @@ namespace PrepayInquiry
 			// string fills the fourth slot.
 			IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
 			}
 
